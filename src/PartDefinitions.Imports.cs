@@ -11,7 +11,7 @@ static class ImportsDefinitions0
     internal static global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition> fh(global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
     {
         return new global::System.ComponentModel.Composition.Primitives.ImportDefinition[] {
-            CachingStub0.CreateImportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", new int[] { 100663455, 100663456 }))
+            CachingStub0.CreateImportDefinition(partDefinition, StandardDictionaryGeneratorStub.FromThreePairs("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", new int[] { 100663455, 100663456 }))
         };
     }
     /// <summary>
@@ -20,13 +20,13 @@ static class ImportsDefinitions0
     internal static global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition> fi(global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
     {
         return new global::System.ComponentModel.Composition.Primitives.ImportDefinition[] {
-            CachingStub0.CreateImportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", new int[] { 100663635, 100663636 }))
+            CachingStub0.CreateImportDefinition(partDefinition, StandardDictionaryGeneratorStub.FromThreePairs("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", new int[] { 100663635, 100663636 }))
         };
     }
     internal static global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition> fj(global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
     {
         return new global::System.ComponentModel.Composition.Primitives.ImportDefinition[] {
-            CachingStub0.CreateImportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", new int[] { 100663901, 100663902 }))
+            CachingStub0.CreateImportDefinition(partDefinition, StandardDictionaryGeneratorStub.FromThreePairs("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "Accessors", new int[] { 100663901, 100663902 }))
         };
     }
     /// <summary>
@@ -36,7 +36,7 @@ static class ImportsDefinitions0
     internal static global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition> fk(global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
     {
         return new global::System.ComponentModel.Composition.Primitives.ImportDefinition[] {
-            CachingStub0.CreateImportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo", "RequiredTypeIdentity", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo", "Cardinality", global::System.ComponentModel.Composition.Primitives.ImportCardinality.ZeroOrMore, "Accessors", new int[] { 100665303, 100665304 }))
+            CachingStub0.CreateImportDefinition(partDefinition, StandardDictionaryGeneratorStub.FromFourPairs("ContractName", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo", "RequiredTypeIdentity", "NationalInstruments.PanelCommon.SourceModel.IModelPropertyInfo", "Cardinality", global::System.ComponentModel.Composition.Primitives.ImportCardinality.ZeroOrMore, "Accessors", new int[] { 100665303, 100665304 }))
         };
     }
     /// <summary>
@@ -47,7 +47,7 @@ static class ImportsDefinitions0
     internal static global::System.Collections.Generic.IEnumerable<global::System.ComponentModel.Composition.Primitives.ImportDefinition> fl(global::System.ComponentModel.Composition.Primitives.ComposablePartDefinition partDefinition)
     {
         return new global::System.ComponentModel.Composition.Primitives.ImportDefinition[] {
-            CachingStub0.CreateImportDefinition(partDefinition, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "ImportType", "Parameter", "Parameter", StandardDictionaryGeneratorStub.c("ParameterPosition", 0, "ParameterConstructor", 100666383)))
+            CachingStub0.CreateImportDefinition(partDefinition, StandardDictionaryGeneratorStub.FromFourPairs("ContractName", "NationalInstruments.Composition.ICompositionHost", "RequiredTypeIdentity", "NationalInstruments.Composition.ICompositionHost", "ImportType", "Parameter", "Parameter", StandardDictionaryGeneratorStub.FromTwoPairs("ParameterPosition", 0, "ParameterConstructor", 100666383)))
         };
     }
 }

@@ -64,9 +64,9 @@ public class Tests
     {
         var accessors = new[] { typeof(Part).GetProperty("Host").GetMethod, typeof(Part).GetProperty("Host").SetMethod };
         var constructor = typeof(Part).GetConstructors()[0];
-        Assert.Equal(accessors, ReflectionModelServices.GetImportingMember(Import(part => [CachingStub0.CreateImportDefinition(part, StandardDictionaryGeneratorStub.d(
+        Assert.Equal(accessors, ReflectionModelServices.GetImportingMember(Import(part => [CachingStub0.CreateImportDefinition(part, StandardDictionaryGeneratorStub.FromThreePairs(
             "ContractName", "c", "RequiredTypeIdentity", "c", "Accessors", accessors.Select(a => a.MetadataToken).ToArray()))])).GetAccessors());
-        Assert.Equal(constructor.GetParameters()[1], ReflectionModelServices.GetImportingParameter(Import(part => [CachingStub0.CreateImportDefinition(part, StandardDictionaryGeneratorStub.e(
-            "ContractName", "c", "RequiredTypeIdentity", "c", "ImportType", "Parameter", "Parameter", StandardDictionaryGeneratorStub.c("ParameterPosition", 1, "ParameterConstructor", constructor.MetadataToken)))])).Value);
+        Assert.Equal(constructor.GetParameters()[1], ReflectionModelServices.GetImportingParameter(Import(part => [CachingStub0.CreateImportDefinition(part, StandardDictionaryGeneratorStub.FromFourPairs(
+            "ContractName", "c", "RequiredTypeIdentity", "c", "ImportType", "Parameter", "Parameter", StandardDictionaryGeneratorStub.FromTwoPairs("ParameterPosition", 1, "ParameterConstructor", constructor.MetadataToken)))])).Value);
     }
 }
